@@ -1,0 +1,28 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace Org.OpenAPITools.Client
+{
+    /// <summary>
+    /// Formatter for 'date' openapi formats ss JsonConverter for x-csharp-value-type = DateOnly
+    /// </summary>
+    public class OpenAPIDateJsonConverter : IsoDateTimeConverter
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OpenAPIDateJsonConverter"/> class.
+        /// </summary>
+        public OpenAPIDateJsonConverter() : base()
+        {
+            // By default dates are written as a four-digit year, a two-digit month and a two-digit
+            // day, with no time part; the other constructor replaces this format.
+            DateTimeFormat = "yyyy-MM-dd";
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OpenAPIDateJsonConverter"/> class.
+        /// </summary>
+        /// <param name="format"></param>
+        public OpenAPIDateJsonConverter(string format) : this() { DateTimeFormat = format; }
+    }
+}
