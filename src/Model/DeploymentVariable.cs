@@ -22,7 +22,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="DeploymentVariable" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        protected DeploymentVariable() { this.AdditionalProperties = new Dictionary<string, Object>(0); }
+        protected DeploymentVariable() { this.AdditionalProperties = new Dictionary<string, object>(0); }
         /// <summary>
         /// Initializes a new instance of the <see cref="DeploymentVariable" /> class.
         /// </summary>
@@ -39,7 +39,7 @@ namespace Org.OpenAPITools.Model
             this.Key = key;
             this.Value = value;
             // The dictionary is always created, so Equals can use Count safely.
-            this.AdditionalProperties = new Dictionary<string, Object>(0);
+            this.AdditionalProperties = new Dictionary<string, object>(0);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets additional properties
         /// </summary>
         [JsonExtensionDataAttribute(ReadData = true, WriteData = false)]
-        public IDictionary<string, Object> AdditionalProperties { get; set; }
+        public IDictionary<string, object> AdditionalProperties { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -22,7 +22,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="PaginatedPipelineVariables" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        protected PaginatedPipelineVariables() { this.AdditionalProperties = new Dictionary<string, Object>(0); }
+        protected PaginatedPipelineVariables() { this.AdditionalProperties = new Dictionary<string, object>(0); }
         /// <summary>
         /// Initializes a new instance of the <see cref="PaginatedPipelineVariables" /> class.
         /// </summary>
@@ -45,7 +45,7 @@ namespace Org.OpenAPITools.Model
             this.Previous = previous;
             this.Values = values;
             // The dictionary is always created, so Equals can read its Count without a null check.
-            this.AdditionalProperties = new Dictionary<string, Object>(0);
+            this.AdditionalProperties = new Dictionary<string, object>(0);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets additional properties
         /// </summary>
         [JsonExtensionDataAttribute(ReadData = true, WriteData = false)]
-        public IDictionary<string, Object> AdditionalProperties { get; set; }
+        public IDictionary<string, object> AdditionalProperties { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -22,7 +22,7 @@ namespace Org.OpenAPITools.Model
         /// Initializes a new instance of the <see cref="PipelineVariable" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        protected PipelineVariable() { this.AdditionalProperties = new Dictionary<string, Object>(0); }
+        protected PipelineVariable() { this.AdditionalProperties = new Dictionary<string, object>(0); }
         /// <summary>
         /// Initializes a new instance of the <see cref="PipelineVariable" /> class.
         /// </summary>
@@ -40,7 +40,7 @@ namespace Org.OpenAPITools.Model
             this.Value = value;
             // The dictionary starts empty. JSON fields with no matching property are stored here
             // on read and never written back out.
-            this.AdditionalProperties = new Dictionary<string, Object>(0);
+            this.AdditionalProperties = new Dictionary<string, object>(0);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Org.OpenAPITools.Model
         /// Gets or Sets additional properties
         /// </summary>
         [JsonExtensionDataAttribute(ReadData = true, WriteData = false)]
-        public IDictionary<string, Object> AdditionalProperties { get; set; }
+        public IDictionary<string, object> AdditionalProperties { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

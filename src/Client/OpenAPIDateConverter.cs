@@ -7,12 +7,12 @@ namespace Org.OpenAPITools.Client
     /// <summary>
     /// Formatter for 'date' openapi formats ss JsonConverter for x-csharp-value-type = DateOnly
     /// </summary>
-    public class OpenAPIDateJsonConverter : IsoDateTimeConverter
+    public class OpenAPIDateConverter : IsoDateTimeConverter
     {
         /// <summary>
-        /// Initializes a new instance of the <see cref="OpenAPIDateJsonConverter"/> class.
+        /// Initializes a new instance of the <see cref="OpenAPIDateConverter"/> class.
         /// </summary>
-        public OpenAPIDateJsonConverter() : base()
+        public OpenAPIDateConverter() : base()
         {
             // By default dates are written as a four-digit year, a two-digit month and a two-digit
             // day, with no time part; the other constructor replaces this format.
@@ -20,9 +20,9 @@ namespace Org.OpenAPITools.Client
         }
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="OpenAPIDateJsonConverter"/> class.
+        /// Initializes a new instance of the <see cref="OpenAPIDateConverter"/> class.
         /// </summary>
         /// <param name="format"></param>
-        public OpenAPIDateJsonConverter(string format) : this() { DateTimeFormat = format; }
+        public OpenAPIDateConverter(string format) : this() { DateTimeFormat = format; }
     }
 }

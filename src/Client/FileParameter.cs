@@ -1,0 +1,9 @@
+namespace Org.OpenAPITools.Client
+{
+    /// <summary>
+    /// Represents a file passed to the API as a parameter.
+    /// </summary>
+    public class FileParameter
+    {
+    }
+}
