@@ -1,4 +1,7 @@
 using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
 using ApiServer;
 using Org.OpenAPITools.Client;
 
@@ -33,5 +36,17 @@ namespace Org.OpenAPITools.Test
         /// A workspace name no other test uses, so tests never see each other's documents.
         /// </summary>
         public static string NewWorkspace() => "ws-" + Guid.NewGuid().ToString("N");
+
+        /// <summary>
+        /// Puts a text (a diff, a patch, a log, a file) on the stand-in at a path, with a plain PUT, for a
+        /// route that answers text rather than JSON.
+        /// </summary>
+        public static void PutText(string path, string text, string contentType = "text/plain")
+        {
+            using var http = new HttpClient();
+            var request = new HttpRequestMessage(HttpMethod.Put, Url + path) { Content = new StringContent(text, Encoding.UTF8, contentType) };
+            request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(User + ":" + Password)));
+            http.Send(request).EnsureSuccessStatusCode();
+        }
     }
 }
