@@ -997,6 +997,91 @@ namespace Org.OpenAPITools.Api
             // the caller.
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Returns all repositories that the caller has access to. Results can be further refined with the q and sort parameters.  
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="q"> (optional)</param>
+        /// <param name="sort"> (optional)</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>ApiResponse of PaginatedRepositoryPermissions</returns>
+        public Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.PaginatedRepositoryPermissions> UserPermissionsRepositoriesGetWithHttpInfo(string q = default(string), string sort = default(string), int operationIndex = 0)
+        {
+            Org.OpenAPITools.Client.RequestOptions localVarRequestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (q != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(Org.OpenAPITools.Client.ClientUtils.ParameterToMultiMap("", "q", q));
+            }
+            if (sort != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(Org.OpenAPITools.Client.ClientUtils.ParameterToMultiMap("", "sort", sort));
+            }
+
+            localVarRequestOptions.Operation = "RepositoriesApi.UserPermissionsRepositoriesGet";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // authentication (AccessToken) required
+            // bearer authentication required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // authentication (OAuth) required
+            // oauth required
+            if (!localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret))
+                {
+                    if (this.Configuration.OAuthFlow != null)
+                    {
+                        localVarRequestOptions.OAuth = true;
+                    }
+                }
+            }
+            // authentication (HTTPBasic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
+            {
+                if (!localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+                }
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Org.OpenAPITools.Model.PaginatedRepositoryPermissions>("/user/permissions/repositories", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("UserPermissionsRepositoriesGet", localVarResponse);
+                if (_exception != null)
+                {
+                    throw _exception;
+                }
+            }
+
+            return localVarResponse;
+        }
     }
 }
 #pragma warning restore 1591

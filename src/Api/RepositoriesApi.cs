@@ -12,6 +12,110 @@ namespace Org.OpenAPITools.Api
     /// </summary>
     public partial class RepositoriesApi : IRepositoriesApi, IRepositoriesApiSync, Org.OpenAPITools.Client.IApiAccessor, IRepositoriesApiAsync
     {
+        private Org.OpenAPITools.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RepositoriesApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        /// <returns></returns>
+        public RepositoriesApi() : this((string)null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RepositoriesApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        /// <returns></returns>
+        public RepositoriesApi(String basePath)
+        {
+            this.Configuration = Org.OpenAPITools.Client.Configuration.MergeConfigurations(
+                Org.OpenAPITools.Client.GlobalConfiguration.Instance,
+                new Org.OpenAPITools.Client.Configuration { BasePath = basePath }
+            );
+            this.Client = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RepositoriesApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public RepositoriesApi(Org.OpenAPITools.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Configuration = Org.OpenAPITools.Client.Configuration.MergeConfigurations(
+                Org.OpenAPITools.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.Client = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RepositoriesApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public RepositoriesApi(Org.OpenAPITools.Client.ISynchronousClient client, Org.OpenAPITools.Client.IAsynchronousClient asyncClient, Org.OpenAPITools.Client.IReadableConfiguration configuration)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public Org.OpenAPITools.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public Org.OpenAPITools.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Org.OpenAPITools.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public Org.OpenAPITools.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
         /// <summary>
         ///  
         /// </summary>
@@ -698,6 +802,98 @@ namespace Org.OpenAPITools.Api
             Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.RepositoryGroupPermission> localVarResponse = await RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPutWithHttpInfoAsync(groupSlug, repoSlug, workspace, bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema, operationIndex, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
+        }
+
+        /// <summary>
+        ///  
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="groupSlug">The &#x60;slug&#x60; of the requested group.</param>
+        /// <param name="repoSlug">This can either be the repository slug or the UUID of the repository, surrounded by curly-braces, for example: &#x60;{repository UUID}&#x60;. </param>
+        /// <param name="workspace">This can either be the workspace ID (slug) or the workspace UUID surrounded by curly-braces, for example: &#x60;{workspace UUID}&#x60;.</param>
+        /// <param name="bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (RepositoryGroupPermission)</returns>
+        public async System.Threading.Tasks.Task<Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.RepositoryGroupPermission>> RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPutWithHttpInfoAsync(string groupSlug, string repoSlug, string workspace, Org.OpenAPITools.Model.BitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
+        {
+            // verify the required parameter 'groupSlug' is set
+            if (groupSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'groupSlug' when calling RepositoriesApi->RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut");
+            // verify the required parameter 'repoSlug' is set
+            if (repoSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'repoSlug' when calling RepositoriesApi->RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut");
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'workspace' when calling RepositoriesApi->RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut");
+            // verify the required parameter 'bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema' is set
+            if (bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema' when calling RepositoriesApi->RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut");
+
+            Org.OpenAPITools.Client.RequestOptions requestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                    "application/json"
+                };
+
+            string[] _accepts = new string[] {
+                    "application/json"
+                };
+
+            var contentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+
+            if (contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+
+            var accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+
+            if (accept != null)
+                requestOptions.HeaderParameters.Add("Accept", accept);
+
+            requestOptions.PathParameters.Add("group_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(groupSlug)); // path parameter
+            requestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
+            requestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
+            requestOptions.Data = bitbucketAppsPermissionsSerializersRepoPermissionUpdateSchema;
+
+            requestOptions.Operation = "RepositoriesApi.RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut";
+            requestOptions.OperationIndex = operationIndex;
+
+            // authentication (basicAuth) required
+            // http basic authentication required
+            if (!String.IsNullOrEmpty(Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // authentication (OAuth2) required
+            if (!requestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret))
+                {
+
+                    if (this.Configuration.OAuthFlow.HasValue)
+                    {
+                        requestOptions.OAuth = true;
+                    }
+                }
+            }
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Org.OpenAPITools.Model.RepositoryGroupPermission>("/repositories/{workspace}/{repo_slug}/permissions-config/groups/{group_slug}", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("RepositoriesWorkspaceRepoSlugPermissionsConfigGroupsGroupSlugPut", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
         }
     }
 }
