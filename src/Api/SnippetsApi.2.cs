@@ -818,5 +818,82 @@ namespace Org.OpenAPITools.Api
             return localVarResponse.Data;
         }
 
+        /// <summary>
+        /// List snippet commits
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="encodedId"></param>
+        /// <param name="workspace">This can either be the workspace ID (slug) or the workspace UUID surrounded by curly-braces, for example: {workspace UUID}.</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (PaginatedSnippetCommit)</returns>
+        public async System.Threading.Tasks.Task<ApiResponse<PaginatedSnippetCommit>> SnippetsWorkspaceEncodedIdCommitsGetWithHttpInfoAsync(string encodedId, string workspace, int operationIndex = 0, CancellationToken cancellationToken = default)
+        {
+            // verify the required parameter 'encodedId' is set
+            if (encodedId == null)
+                throw new ApiException(400, "Missing required parameter 'encodedId' when calling SnippetsApi->SnippetsWorkspaceEncodedIdCommitsGet");
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new ApiException(400, "Missing required parameter 'workspace' when calling SnippetsApi->SnippetsWorkspaceEncodedIdCommitsGet");
+
+            RequestOptions requestOptions = new RequestOptions();
+
+            String[] _contentTypes = new String[] {
+            };
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                requestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            requestOptions.PathParameters.Add("encoded_id", ClientUtils.ParameterToString(encodedId)); // path parameter
+            requestOptions.PathParameters.Add("workspace", ClientUtils.ParameterToString(workspace)); // path parameter
+
+            requestOptions.Operation = "SnippetsApi.SnippetsWorkspaceEncodedIdCommitsGet";
+            requestOptions.OperationIndex = operationIndex;
+
+            // api key authentication
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // oauth authentication
+            if (!requestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(Configuration.AccessToken))
+                {
+                    requestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
+                }
+                else if ((!String.IsNullOrEmpty(Configuration.OAuthTokenUrl)) &&
+                    (!String.IsNullOrEmpty(Configuration.OAuthClientId)) &&
+                    (!String.IsNullOrEmpty(Configuration.OAuthClientSecret)))
+                {
+                    if (Configuration.OAuthFlow.HasValue)
+                    {
+                        requestOptions.OAuth = true;
+                    }
+                }
+            }
+            // http basic authentication
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+
+            var localVarResponse = await this.AsynchronousClient.GetAsync<PaginatedSnippetCommit>("/snippets/{workspace}/{encoded_id}/commits", requestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("SnippetsWorkspaceEncodedIdCommitsGet", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

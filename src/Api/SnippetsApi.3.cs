@@ -18,24 +18,6 @@ namespace Org.OpenAPITools.Api
     /// </summary>
     public partial class SnippetsApi : ISnippetsApi, ISnippetsApiSync, Org.OpenAPITools.Client.IApiAccessor, ISnippetsApiAsync
     {
-        public Org.OpenAPITools.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
-        /// Gets or sets an instance of the <see cref="Org.OpenAPITools.Client.IAsynchronousClient"/>.
-        /// </summary>
-        /// <value>An instance of the AsynchronousClient.</value>
-        public Org.OpenAPITools.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets an instance of the <see cref="Org.OpenAPITools.Client.ISynchronousClient"/>.
-        /// </summary>
-        /// <value>An instance of the SynchronousClient.</value>
-        public Org.OpenAPITools.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public Org.OpenAPITools.Client.IReadableConfiguration Configuration { get; set; }
-
         /// <summary>
         /// Get a single snippet. .
         /// </summary>
