@@ -225,6 +225,8 @@ public sealed class StandInServer : IDisposable
     void Put(HttpListenerContext ctx, string path, byte[] body)
     {
         var key = Resolve(path) ?? path;
+        // An update that sends nothing leaves a stored document as it is and answers with it.
+        if (body.Length == 0 && _docs.TryGetValue(key, out var kept)) { SendDoc(ctx, 200, kept); return; }
         var type = ctx.Request.ContentType;
         // JSON when it parses and was not explicitly sent as some other content type.
         var json = type == null || type.Contains("json", StringComparison.OrdinalIgnoreCase) ? TryParse(body) : null;
