@@ -928,5 +928,93 @@ namespace Org.OpenAPITools.Api
             // form when those are needed.
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Return the nearest common ancestor between two commits, if one exists. This is the same logic that is used when generating a PR\&quot; diff.
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="repoSlug"></param>
+        /// <param name="revspec">Specifies a pair of commits (like &#x60;c0aa707..1a01a1a&#x60;) to find the merge base of. </param>
+        /// <param name="workspace">This can either be the workspace ID or the workspace slug</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>ApiResponse of Object(Commit)</returns>
+        public Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.Commit> RepositoriesWorkspaceRepoSlugMergeBaseRevspecGetWithHttpInfo(string repoSlug, string revspec, string workspace, int operationIndex = 0)
+        {
+            // verify the required parameter 'repoSlug' is set
+            if (repoSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'repoSlug' when calling CommitsApi->RepositoriesWorkspaceRepoSlugMergeBaseRevspecGet");
+            // verify the required parameter 'revspec' is set
+            if (revspec == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'revspec' when calling CommitsApi->RepositoriesWorkspaceRepoSlugMergeBaseRevspecGet");
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'workspace' when calling CommitsApi->RepositoriesWorkspaceRepoSlugMergeBaseRevspecGet");
+
+            Org.OpenAPITools.Client.RequestOptions localVarRequestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
+            localVarRequestOptions.PathParameters.Add("revspec", Org.OpenAPITools.Client.ClientUtils.ParameterToString(revspec)); // path parameter
+            localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
+
+            // authentication (OAuth2AuthorizationCode) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // authentication (OAuth2ApplicationBasic) required
+            if (!localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                // oauth required
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl)
+                  && !String.IsNullOrEmpty(this.Configuration.OAuthClientId)
+                  && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret)
+                  && this.Configuration.OAuthFlow != null)
+                {
+                    localVarRequestOptions.OAuth = true;
+                }
+            }
+
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+
+            localVarRequestOptions.Operation = "CommitsApi.RepositoriesWorkspaceRepoSlugMergeBaseRevspecGet";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Org.OpenAPITools.Model.Commit>("/repositories/{workspace}/{repo_slug}/merge-base/{revspec}", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("RepositoriesWorkspaceRepoSlugMergeBaseRevspecGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }

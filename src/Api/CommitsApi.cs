@@ -14,6 +14,76 @@ namespace Org.OpenAPITools.Api
     public partial class CommitsApi : ICommitsApi
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="CommitsApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        /// <returns></returns>
+        public CommitsApi() : this((string)null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CommitsApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        /// <returns></returns>
+        public CommitsApi(String basePath)
+        {
+            this.Configuration = Org.OpenAPITools.Client.Configuration.MergeConfigurations(
+                Org.OpenAPITools.Client.GlobalConfiguration.Instance,
+                new Org.OpenAPITools.Client.Configuration { BasePath = basePath }
+            );
+            this.Client = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CommitsApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public CommitsApi(Org.OpenAPITools.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Configuration = Org.OpenAPITools.Client.Configuration.MergeConfigurations(
+                Org.OpenAPITools.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.Client = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.AsynchronousClient = new Org.OpenAPITools.Client.ApiClient(this.Configuration.BasePath);
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CommitsApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public CommitsApi(Org.OpenAPITools.Client.ISynchronousClient client, Org.OpenAPITools.Client.IAsynchronousClient asyncClient, Org.OpenAPITools.Client.IReadableConfiguration configuration)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = Org.OpenAPITools.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
         /// Create or Update a Report for a Commit.  The Report API can be used to provide additonal details about commits in the form of tests, code coverage or vulnerability reports.  Reports can be uploaded to any commit at any time. The maximum number of reports for a single commit is 50. Only the first 10 reports are returned by default.   This is using a deterministic ID scheme, so if there is an existing report with the provided ID, the provided information will be updated on that report.  Reports have the following properties.  - Title - Reporter - Type - Details - External URL (link for more info) - Logo URL - Result (```PASS|FAILED|PENDING```) - Data A list of metadata reported by the external service.
         /// </summary>
         /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
@@ -900,6 +970,97 @@ namespace Org.OpenAPITools.Api
             // dropped.
             Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.PaginatedAnnotations> localVarResponse = GetAnnotationsForReportWithHttpInfo(workspace, repoSlug, commit, reportId);
             return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Get the annotations for a report
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="workspace">This can either be the workspace ID (slug) or the workspace UUID surrounded by curly-braces, for example: {workspace UUID}.</param>
+        /// <param name="repoSlug">This can either be the repository slug or the UUID of the repository, surrounded by curly-braces, for example: {repository UUID}.</param>
+        /// <param name="commit">The commit&#39;s SHA1.</param>
+        /// <param name="reportId">The external ID for the given report. External IDs are supplied IDs from the client and are different from the auto generated IDs which are internal to the Atalasian Product.</param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>ApiResponse of PaginatedAnnotations</returns>
+        public Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.PaginatedAnnotations> GetAnnotationsForReportWithHttpInfo(string workspace, string repoSlug, string commit, string reportId, int operationIndex = 0)
+        {
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'workspace' when calling CommitsApi->GetAnnotationsForReport");
+            // verify the required parameter 'repoSlug' is set
+            if (repoSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'repoSlug' when calling CommitsApi->GetAnnotationsForReport");
+            // verify the required parameter 'commit' is set
+            if (commit == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'commit' when calling CommitsApi->GetAnnotationsForReport");
+            // verify the required parameter 'reportId' is set
+            if (reportId == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'reportId' when calling CommitsApi->GetAnnotationsForReport");
+
+            Org.OpenAPITools.Client.RequestOptions requestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+
+            var contentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+
+            if (contentType != null)
+                requestOptions.HeaderParameters.Add("Content-Type", contentType);
+
+            var accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+
+            if (accept != null)
+                requestOptions.HeaderParameters.Add("Accept", accept);
+
+            requestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
+            requestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
+            requestOptions.PathParameters.Add("commit", Org.OpenAPITools.Client.ClientUtils.ParameterToString(commit)); // path parameter
+            requestOptions.PathParameters.Add("reportId", Org.OpenAPITools.Client.ClientUtils.ParameterToString(reportId)); // path parameter
+
+            requestOptions.Operation = "CommitsApi.GetAnnotationsForReport";
+            requestOptions.OperationIndex = operationIndex;
+
+            // authentication (OAuth2) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                requestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // authentication (OAuth2) required
+            // oauth required
+            if (!requestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    requestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(this.Configuration.OAuthClientId) && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret))
+                {
+                    if (this.Configuration.OAuthFlow != null)
+                    {
+                        requestOptions.OAuth = true;
+                    }
+                }
+            }
+
+            // authentication (basic) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Org.OpenAPITools.Model.PaginatedAnnotations>("/repositories/{workspace}/{repo_slug}/commit/{commit}/reports/{reportId}/annotations", requestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("GetAnnotationsForReport", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
         }
     }
 }
