@@ -846,5 +846,91 @@ localVarRequestOptions.OperationIndex = operationIndex;
             Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.Pullrequest> localVarResponse = RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePostWithHttpInfo(pullRequestId, repoSlug, workspace);
             return localVarResponse.Data;
         }
+
+        /// <summary>
+        /// Declines a pull requests and empasizes an opposition to the changeset or identified concerns that must be addressed before the pull request can be reviewed again or merged.  The pull request must be in the &#x60;OPEN&#x60; to be declined.  A property named &#x60;state&#x60; can be included in the body with a value of &#x60;\&quot;DECLINED\&quot;&#x60;, however, this is optional, and the state will be set to &#x60;DECLINED&#x60; implicitly.
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="pullRequestId"></param>
+        /// <param name="repoSlug">This can either be the username or the UUID of the repository, surrounded by curly-braces, for example: &#x60;{c788b2da-b7a1-4b54-9c8d-4a1f7feef4c2}&#x60;.  &lt;!-- [include-short:variables/uuid-explanation.md] --&gt;</param>
+        /// <param name="workspace"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <returns>ApiResponse of Pullrequest</returns>
+        public Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.Pullrequest> RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePostWithHttpInfo(int pullRequestId, string repoSlug, string workspace, int operationIndex = 0)
+        {
+            // verify the required parameter 'repoSlug' is set
+            if (repoSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'repoSlug' when calling PullrequestsApi->RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePost");
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'workspace' when calling PullrequestsApi->RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePost");
+
+            Org.OpenAPITools.Client.RequestOptions localVarRequestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("pull_request_id", Org.OpenAPITools.Client.ClientUtils.ParameterToString(pullRequestId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
+            localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
+            localVarRequestOptions.Operation = "PullrequestsApi.RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePost";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // authentication (OAuth2) required
+            if (!localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(this.Configuration.OAuthTokenUrl)
+                    && !String.IsNullOrEmpty(this.Configuration.OAuthClientId)
+                    && !String.IsNullOrEmpty(this.Configuration.OAuthClientSecret))
+                {
+                    if(this.Configuration.OAuthFlow.HasValue) {
+                        localVarRequestOptions.OAuth = true;
+                    }
+                }
+            }
+
+            // authentication (HTTPBasic) required
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<Org.OpenAPITools.Model.Pullrequest>("/repositories/{workspace}/{repo_slug}/pullrequests/{pull_request_id}/decline", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("RepositoriesWorkspaceRepoSlugPullrequestsPullRequestIdDeclinePost", localVarResponse);
+                if (_exception != null)
+                {
+                    throw _exception;
+                }
+            }
+
+            return localVarResponse;
+        }
     }
 }
