@@ -807,5 +807,97 @@ namespace Org.OpenAPITools.Api
             return localVarResponse.Data;
 
         }
+
+        /// <summary>
+        /// Create a new issue change (useful for voting on and watching issues). Issue change objects consist of the same fields returned by the GET (issue change) calls above - an optional change message, any state or assignee change, and an optional new kind of the issue. Use follow:&#x3D;true to watch an issue, and watch:&#x3D;true to watch an issue.
+        /// </summary>
+        /// <exception cref="Org.OpenAPITools.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="issueId">This can either be the ID of the issue (e.g. \&quot;311\&quot;) or the URI-encoded UUID including the enclosing curly-braces (e.g. \&quot;%7bc789e75a-9422-4b30-aeb2-c0ebb27dd09b%7d\&quot;).</param>
+        /// <param name="repoSlug">This can either be the repository slug or the UUID of the repository, surrounded by curly-braces, for example: {8fd3efb4-7e92-4b36-89d8-ccff8cf3951e}.</param>
+        /// <param name="workspace">This can either be the workspace ID (slug) or the workspace UUID surrounded by curly-braces, for example: {workspace UUID}.</param>
+        /// <param name="issueChange"></param>
+        /// <param name="operationIndex">Index associated with the operation.</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (IssueChange)</returns>
+        public async System.Threading.Tasks.Task<Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.IssueChange>> RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPostWithHttpInfoAsync(string issueId, string repoSlug, string workspace, IssueChange issueChange, int operationIndex = 0, System.Threading.CancellationToken cancellationToken = default)
+        {
+            // verify the required parameter 'issueId' is set
+            if (issueId == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'issueId' when calling IssueTrackerApi->RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost");
+
+            // verify the required parameter 'repoSlug' is set
+            if (repoSlug == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'repoSlug' when calling IssueTrackerApi->RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost");
+
+            // verify the required parameter 'workspace' is set
+            if (workspace == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'workspace' when calling IssueTrackerApi->RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost");
+
+            // verify the required parameter 'issueChange' is set
+            if (issueChange == null)
+                throw new Org.OpenAPITools.Client.ApiException(400, "Missing required parameter 'issueChange' when calling IssueTrackerApi->RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost");
+
+            Org.OpenAPITools.Client.RequestOptions localVarRequestOptions = new Org.OpenAPITools.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            String localVarHttpContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            String localVarHttpHeaderAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.PathParameters.Add("issue_id", Org.OpenAPITools.Client.ClientUtils.ParameterToString(issueId)); // path parameter
+            localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
+            localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
+            localVarRequestOptions.Data = issueChange;
+
+            localVarRequestOptions.Operation = "IssueTrackerApi.RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost";
+            localVarRequestOptions.OperationIndex = operationIndex;
+
+            // authentication (OAuth2) required
+            // oauth required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+            // authentication (OAuth2) required
+            if (!localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                {
+                    localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+                }
+                else if (!String.IsNullOrEmpty(Configuration.OAuthTokenUrl) && !String.IsNullOrEmpty(Configuration.OAuthClientId) && !String.IsNullOrEmpty(Configuration.OAuthClientSecret) && Configuration.OAuthFlow != null)
+                {
+                    localVarRequestOptions.OAuth = true;
+                }
+            }
+            // authentication (BasicAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PostAsync<Org.OpenAPITools.Model.IssueChange>("/repositories/{workspace}/{repo_slug}/issues/{issue_id}/changes", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("RepositoriesWorkspaceRepoSlugIssuesIssueIdChangesPost", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
     }
 }
