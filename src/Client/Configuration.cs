@@ -97,7 +97,6 @@ namespace Org.OpenAPITools.Client
         /// <return>Merged configuration.</return>
         public static IReadableConfiguration MergeConfigurations(IReadableConfiguration first, IReadableConfiguration second)
         {
-            if (second == null) return first ?? GlobalConfiguration.Instance;
 
             var apiKey = new Dictionary<string, string>(first.ApiKey);
             var apiKeyPrefix = new Dictionary<string, string>(first.ApiKeyPrefix);
