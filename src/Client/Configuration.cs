@@ -97,7 +97,6 @@ namespace Org.OpenAPITools.Client
         /// <return>Merged configuration.</return>
         public static IReadableConfiguration MergeConfigurations(IReadableConfiguration first, IReadableConfiguration second)
         {
-
             var apiKey = new Dictionary<string, string>(first.ApiKey);
             var apiKeyPrefix = new Dictionary<string, string>(first.ApiKeyPrefix);
             foreach (var kvp in second.ApiKey) apiKey[kvp.Key] = kvp.Value;
