@@ -86,6 +86,11 @@ namespace Org.OpenAPITools.Test
             var tokenOverOAuth = Send(OAuth(new Configuration { AccessToken = "t1" }));
             Assert.Equal("Bearer t1", Authorization(tokenOverOAuth));
             Assert.False(tokenOverOAuth.OAuth);
+
+            var keyAndUser = ApiKey();
+            keyAndUser.Username = "u";
+            Assert.Equal("Token k1", Authorization(Send(keyAndUser)));
+            Assert.Equal("Bearer t1", Authorization(Send(new Configuration { AccessToken = "t1", Username = "u" })));
         }
 
         [Fact]
