@@ -183,12 +183,12 @@ namespace Org.OpenAPITools.Model
                     hashCode = (hashCode * 59) + this.Next.GetHashCode();
                 if (this.Previous != null)
                     hashCode = (hashCode * 59) + this.Previous.GetHashCode();
-                // This uses the list's reference hash, so two pages with equal items can still
-                // give different hash codes.
+                // Only the item counts are hashed, so two pages with equal items give the same
+                // hash code.
                 if (this.Values != null)
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Values.Count;
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.Count;
                 return hashCode;
             }
         }
