@@ -99,7 +99,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -236,7 +236,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -399,7 +399,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -562,7 +562,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -721,7 +721,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -881,7 +881,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are "username:password" in Base64, so a user "u" with password
                 // "p" gives "Basic dTpw". A null part is joined as empty text.
@@ -998,7 +998,7 @@ namespace Org.OpenAPITools.Api
             }
 
             // authentication (BasicAuth) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }

@@ -102,11 +102,10 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // When Username is non-empty, this branch runs even if an API key or bearer header
-                // was already added above; the missing-header check applies only when just
-                // Password is set. With Username "u" and Password "p" the header value is "Basic "
+                // This branch runs only if no API key or bearer header was added above. With
+                // Username "u" and Password "p" the header value is "Basic "
                 // plus the Base64 of "u:p", giving "Basic dTpw". A null Password joins as empty
                 // text, so "u" alone encodes "u:".
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -230,10 +229,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A non-empty Username adds Basic auth even when an Authorization header is
-                // already present.
+                // Basic auth is added only when no Authorization header is present yet.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -337,9 +335,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A Username is enough to add Basic auth regardless of any earlier header.
+                // Basic auth is added only when no earlier header is present.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -445,9 +443,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A Username triggers Basic auth even after an earlier Authorization header.
+                // Basic auth is skipped after an earlier Authorization header.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -556,9 +554,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A Username triggers Basic auth whatever header is already present.
+                // Basic auth is skipped when a header is already present.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -668,9 +666,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A Username triggers Basic auth whatever header is already present.
+                // Basic auth is skipped when a header is already present.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -780,9 +778,9 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // http basic authentication required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
-                // A Username triggers Basic auth whatever header is already present.
+                // Basic auth is skipped when a header is already present.
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 

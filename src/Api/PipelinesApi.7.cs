@@ -110,10 +110,9 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // The condition is evaluated as Username set, or (Password set and no Authorization
-            // header yet), because && binds tighter than ||. Change it only with care, since it
-            // decides when Basic credentials are added next to the earlier schemes.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // The condition is evaluated as (Username or Password set) and no Authorization header
+            // yet, so Basic credentials never join the earlier schemes.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are built as "username:password" and then Base64 encoded. For
                 // example, user "a" with password "b" gives "Basic YTpi". A null part is
@@ -241,9 +240,9 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // && binds tighter than ||. A non-empty Username alone is enough to enter this block,
-            // whatever headers were added above.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // A non-empty Username alone is enough to enter this block, unless a header was added
+            // above.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are Base64 of "username:password". For example, "a" and "b"
                 // give "Basic YTpi".
@@ -369,9 +368,8 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // This is read as Username set, or (Password set and no Authorization header), because
-            // && is evaluated before ||.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // This is read as (Username or Password set) and no Authorization header yet.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The header value is "Basic " followed by Base64 of "username:password". For
                 // example, "a:b" becomes "YTpi".
@@ -498,8 +496,8 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // && binds tighter than ||, so a non-empty Username alone satisfies this test.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // A non-empty Username alone satisfies this test when no header was added above.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are Base64 of "username:password". For example, "a:b" becomes
                 // "YTpi".
@@ -627,9 +625,8 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // The grouping is Username set, or (Password set and no Authorization header), because
-            // of operator precedence.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // The grouping is (Username or Password set) and no Authorization header.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The value is "Basic " followed by Base64 of "username:password". For example,
                 // "a:b" becomes "YTpi".
@@ -753,8 +750,8 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // && is evaluated before ||, so a non-empty Username alone enters this block.
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // A non-empty Username alone enters this block when no header was added above.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are Base64 of "username:password". For example, "a:b" becomes
                 // "YTpi".
@@ -881,8 +878,8 @@ namespace Org.OpenAPITools.Api
                     localVarRequestOptions.OAuth = true;
                 }
             }
-            // This is read as Username set, or (Password set and no Authorization header).
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
+            // This is read as (Username or Password set) and no Authorization header yet.
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !localVarRequestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The header value is "Basic " followed by Base64 of "username:password". For
                 // example, "a:b" becomes "YTpi".

@@ -106,12 +106,11 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The basic credential is "Basic " plus the Base64 of Username, a colon, and
                 // Password. For example, user "a" and password "b" give "Basic YTpi". This branch
-                // runs whenever Username is non-empty, but with only a Password it runs only if no
-                // Authorization header exists yet.
+                // runs only if no Authorization header exists yet.
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
             }
 
@@ -249,7 +248,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Username and Password are joined with a colon before encoding. A null Password
                 // adds nothing, so user "a" alone gives the Base64 of "a:".
@@ -374,7 +373,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The basic header encodes the Username and Password pair joined by a colon. It
                 // applies to this call's authenticated user.
@@ -501,7 +500,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // This adds the Basic header from the colon-joined Username and Password.
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -625,7 +624,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The Basic header is the Base64 of Username, a colon, and Password.
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -751,7 +750,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // This encodes the colon-joined Username and Password as a Basic header.
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -892,7 +891,7 @@ namespace Org.OpenAPITools.Api
                     
             // authentication (BasicAuth) required
 
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || (!String.IsNullOrEmpty(this.Configuration.Password) && !requestOptions.HeaderParameters.ContainsKey("Authorization")))
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)) && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // Basic credentials are the Base64 of Username, a colon, and Password.
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));

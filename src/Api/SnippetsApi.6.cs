@@ -86,7 +86,7 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // authentication (basic) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
                 && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 // The username and password are joined with a colon before encoding, so a null or
@@ -202,7 +202,7 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // authentication (basic) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
                 && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -311,7 +311,7 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // authentication (basic) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
                 && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -418,7 +418,7 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // authentication (basic) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
                 && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
@@ -525,7 +525,7 @@ namespace Org.OpenAPITools.Api
                 }
             }
             // authentication (basic) required
-            if (!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password)
+            if ((!String.IsNullOrEmpty(this.Configuration.Username) || !String.IsNullOrEmpty(this.Configuration.Password))
                 && !requestOptions.HeaderParameters.ContainsKey("Authorization"))
             {
                 requestOptions.HeaderParameters.Add("Authorization", "Basic " + Org.OpenAPITools.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.Configuration.Password));
