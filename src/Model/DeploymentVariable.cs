@@ -147,10 +147,10 @@ namespace Org.OpenAPITools.Model
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
-                // The dictionary's reference hash is used, so this code can differ between objects
-                // that Equals reports as equal.
+                // Only the count of extra properties is hashed, so objects that Equals reports as
+                // equal get the same code.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.Count;
                 return hashCode;
             }
         }

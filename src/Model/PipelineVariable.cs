@@ -149,10 +149,10 @@ namespace Org.OpenAPITools.Model
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
-                // The dictionary's reference hash is used, so equal extra properties still hash
-                // differently on separate instances.
+                // Only the count of extra properties is hashed, so equal extra properties hash alike
+                // on separate instances.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + this.AdditionalProperties.Count;
                 return hashCode;
             }
         }

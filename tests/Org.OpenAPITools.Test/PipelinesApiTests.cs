@@ -75,6 +75,8 @@ namespace Org.OpenAPITools.Test
             Assert.Equal(new[] { "A", "B" }, api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.Values.Select(v => v.Key));
 
             var read = await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid);
+            Assert.Equal(api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.GetHashCode(), api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.GetHashCode());
+            Assert.Equal(read.GetHashCode(), (await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid)).GetHashCode());
             Assert.True(read.Secured);
             read.Value = "3";
             Assert.Equal("3", api.UpdateRepositoryPipelineVariable(ws, "repo", b.Uuid, read).Value);
@@ -128,6 +130,7 @@ namespace Org.OpenAPITools.Test
             var a = await api.CreateDeploymentVariableAsync(ws, "repo", env, new DeploymentVariable(key: "A", value: "1"));
             var b = await api.CreateDeploymentVariableAsync(ws, "repo", env, new DeploymentVariable(key: "B", value: "2"));
             Assert.Equal(new[] { "A", "B" }, api.GetDeploymentVariables(ws, "repo", env).Values.Select(v => v.Key));
+            Assert.Equal(api.GetDeploymentVariables(ws, "repo", env).Values[0].GetHashCode(), api.GetDeploymentVariables(ws, "repo", env).Values[0].GetHashCode());
 
             b.Value = "3";
             Assert.Equal("3", api.UpdateDeploymentVariable(ws, "repo", env, b.Uuid, b).Value);
