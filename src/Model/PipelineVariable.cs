@@ -16,7 +16,7 @@ namespace Org.OpenAPITools.Model
     /// PipelineVariable
     /// </summary>
     [DataContract(Name = "pipeline_variable")]
-    public partial class PipelineVariable : IValidatableObject
+    public partial class PipelineVariable : IEquatable<PipelineVariable>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PipelineVariable" /> class.

@@ -75,7 +75,10 @@ namespace Org.OpenAPITools.Test
             Assert.Equal(new[] { "A", "B" }, api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.Values.Select(v => v.Key));
 
             var read = await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid);
-            Assert.Equal(api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.GetHashCode(), api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.GetHashCode());
+            var page = api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data;
+            var samePage = api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data;
+            Assert.True(page.Equals(samePage));
+            Assert.Equal(page.GetHashCode(), samePage.GetHashCode());
             Assert.Equal(read.GetHashCode(), (await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid)).GetHashCode());
             Assert.True(read.Secured);
             read.Value = "3";
