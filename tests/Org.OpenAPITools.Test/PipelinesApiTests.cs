@@ -75,6 +75,11 @@ namespace Org.OpenAPITools.Test
             Assert.Equal(new[] { "A", "B" }, api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data.Values.Select(v => v.Key));
 
             var read = await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid);
+            var page = api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data;
+            var samePage = api.GetRepositoryPipelineVariablesWithHttpInfo(ws, "repo").Data;
+            Assert.True(page.Equals(samePage));
+            Assert.Equal(page.GetHashCode(), samePage.GetHashCode());
+            Assert.Equal(read.GetHashCode(), (await api.GetRepositoryPipelineVariableAsync(ws, "repo", b.Uuid)).GetHashCode());
             Assert.True(read.Secured);
             read.Value = "3";
             Assert.Equal("3", api.UpdateRepositoryPipelineVariable(ws, "repo", b.Uuid, read).Value);
@@ -128,6 +133,7 @@ namespace Org.OpenAPITools.Test
             var a = await api.CreateDeploymentVariableAsync(ws, "repo", env, new DeploymentVariable(key: "A", value: "1"));
             var b = await api.CreateDeploymentVariableAsync(ws, "repo", env, new DeploymentVariable(key: "B", value: "2"));
             Assert.Equal(new[] { "A", "B" }, api.GetDeploymentVariables(ws, "repo", env).Values.Select(v => v.Key));
+            Assert.Equal(api.GetDeploymentVariables(ws, "repo", env).Values[0].GetHashCode(), api.GetDeploymentVariables(ws, "repo", env).Values[0].GetHashCode());
 
             b.Value = "3";
             Assert.Equal("3", api.UpdateDeploymentVariable(ws, "repo", env, b.Uuid, b).Value);
