@@ -52,9 +52,9 @@ namespace Org.OpenAPITools.Api
             };
 
             // The Accept header is added only when the helper returns a value for the given list.
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // These keys must match the {repo_slug} and {workspace} placeholders in the route
             // template below. A mismatch leaves a placeholder unfilled in the URL.
@@ -172,9 +172,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
             localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
@@ -278,9 +278,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The keys must match the placeholders in the route
             // "/repositories/{workspace}/{repo_slug}/pullrequests".
@@ -388,9 +388,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
             localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
@@ -494,9 +494,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
             localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
@@ -603,9 +603,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             localVarRequestOptions.PathParameters.Add("repo_slug", Org.OpenAPITools.Client.ClientUtils.ParameterToString(repoSlug)); // path parameter
             localVarRequestOptions.PathParameters.Add("workspace", Org.OpenAPITools.Client.ClientUtils.ParameterToString(workspace)); // path parameter
@@ -699,9 +699,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // pullRequestId is an int, so it needs no null check. Any value, including zero or a
             // negative number, is placed in the path unchanged.
@@ -805,9 +805,9 @@ namespace Org.OpenAPITools.Api
                 "application/json"
             };
 
-            var localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarContentType != null)
-                localVarRequestOptions.HeaderParameters.Add("Accept", localVarContentType);
+            var _accept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (_accept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", _accept);
 
             // The id is converted to text for the {pull_request_id} placeholder. The other two
             // keys fill {repo_slug} and {workspace}.
