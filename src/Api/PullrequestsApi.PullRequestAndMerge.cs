@@ -38,10 +38,9 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
             // A null result leaves the Content-Type header off entirely, which is what a body-less
             // GET needs.
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -50,9 +49,8 @@ namespace Org.OpenAPITools.Api {
                 };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
             // This GET asks for JSON, matching the Pullrequest type the response is read into.
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -184,8 +182,7 @@ namespace Org.OpenAPITools.Api {
                 };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -194,8 +191,7 @@ namespace Org.OpenAPITools.Api {
                 };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -316,8 +312,7 @@ namespace Org.OpenAPITools.Api {
                 };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -326,8 +321,7 @@ namespace Org.OpenAPITools.Api {
                 };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -445,8 +439,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -456,8 +449,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -562,8 +554,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             // An empty list gives no header here, as in the synchronous form.
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
@@ -572,8 +563,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -674,8 +664,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -685,8 +674,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
@@ -783,8 +771,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Content-Type header
-            string[] _contentType = _contentTypes;
-            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentType);
+            String localVarContentType = Org.OpenAPITools.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (localVarContentType != null)
                 requestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
 
@@ -792,8 +779,7 @@ namespace Org.OpenAPITools.Api {
             };
 
             // to determine the Accept header
-            String[] _accept = _accepts;
-            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accept);
+            String localVarAccept = Org.OpenAPITools.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null)
                 requestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
