@@ -490,7 +490,7 @@ namespace Org.OpenAPITools.Api
         {
             // The detailed call's response is unwrapped to Data. Errors surface from that call as
             // exceptions.
-            Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.Repository> localVarResponse = RepositoriesWorkspaceRepoSlugPutWithHttpInfo(repoSlug, workspace, repository, 0);
+            Org.OpenAPITools.Client.ApiResponse<Org.OpenAPITools.Model.Repository> localVarResponse = RepositoriesWorkspaceRepoSlugPutWithHttpInfo(repoSlug, workspace, repository);
             return localVarResponse.Data;
         }
 
