@@ -125,7 +125,7 @@ namespace Org.OpenAPITools.Test
             var api = new BranchRestrictionsApi(TestServer.Config()) { ExceptionFactory = null };
             Assert.Equal(HttpStatusCode.NotFound, api.RepositoriesWorkspaceRepoSlugBranchRestrictionsIdGetWithHttpInfo("9", "repo", TestServer.NewWorkspace()).StatusCode);
 
-            api.ExceptionFactory = (ExceptionFactory)Configuration.DefaultExceptionFactory + Configuration.DefaultExceptionFactory;
+            api.ExceptionFactory = Configuration.DefaultExceptionFactory + Configuration.DefaultExceptionFactory;
             Assert.Throws<InvalidOperationException>(() => api.RepositoriesWorkspaceRepoSlugBranchRestrictionsGet("repo", "ws"));
         }
 

@@ -7,7 +7,7 @@ using Org.OpenAPITools.Client;
 using Org.OpenAPITools.Model;
 using Xunit;
 
-// The team and user variable operations are marked [Obsolete] (deprecated by the service) but are still jobs.
+// The team and user variable operations are marked [Obsolete] (deprecated by the service) but are still tested here.
 #pragma warning disable CS0612
 
 namespace Org.OpenAPITools.Test
